@@ -15,6 +15,10 @@ namespace quaternion.TnH_MGO2_UrbanUltimatum
     [BepInPlugin("quaternion.TnH_MGO2_UrbanUltimatum", "TNH_MGO2_UrbanUltimatum", "0.1.0")]
     public partial class TnH_MGO2_UrbanUltimatumPlugin : BaseUnityPlugin
     {
+        public static string BasePath;
+
+        internal static new ManualLogSource Logger;
+
         static TnH_MGO2_UrbanUltimatumPlugin()
         {
             // Resolves the folder holding this plugin's DLL once, before any instance exists, so
