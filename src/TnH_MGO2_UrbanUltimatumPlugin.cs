@@ -26,10 +26,6 @@ namespace quaternion.TnH_MGO2_UrbanUltimatum
             BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
         }
 
-        public TnH_MGO2_UrbanUltimatumPlugin()
-        {
-        }
-
         private void Awake()
         {
             // Set before LoadAssets so anything it triggers can log.
