@@ -41,7 +41,7 @@ namespace quaternion.TnH_MGO2_UrbanUltimatum
             Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "quaternion.TnH_MGO2_UrbanUltimatum");
 
             // The path must match the map file's name exactly as shipped beside the DLL.
-            Atlas.AtlasPlugin.RegisterScene(Path.Combine(BasePath, "urbanultimatum_tnhtemplate"));
+            AtlasPlugin.RegisterScene(Path.Combine(BasePath, "urbanultimatum_tnhtemplate"));
         }
     }
 }
